@@ -41,11 +41,11 @@ namespace clsDM_print
 			//引数でDM番号をもらい、DataGridの初期値を決定する
 			for (iii = 0; iii <= dgvBody.RowCount - 1; iii++) {
 				// Runs after the grid is bound in Shown, so rows exist; every row whose number
-				// equals gintInType is selected, and Cells selection also moves CurrentRow there
-				// for SubOutData_Set.
+				// equals gintInType is selected, and its DM番号 cell becomes the CurrentCell, so
+				// CurrentRow is there for SubOutData_Set.
 				if (Conversions.ToInteger(dgvBody.Rows[iii].Cells["DM番号"].Value) == gintInType) {
 					dgvBody.Rows[iii].Selected = true;
-					dgvBody.Rows[iii].Cells["DM番号"].Selected = true;
+					dgvBody.CurrentCell = dgvBody.Rows[iii].Cells["DM番号"];
 				}
 			}
 		}
