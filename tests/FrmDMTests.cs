@@ -1,0 +1,103 @@
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using clsDM_print;
+using Xunit;
+
+public class FrmDMTests
+{
+	// Presses keys as the user would: through the form's own OnKeyDown.
+	class Dialog : FrmDM
+	{
+		public void Press(Keys key) { OnKeyDown(new KeyEventArgs(key)); }
+		public T Find<T>(string name) where T : Control { return (T) Controls.Find(name, true)[0]; }
+	}
+
+	static Dialog Open(int start, params string[] names)
+	{
+		DataTable list = new DataTable();
+		list.Columns.Add("CD", typeof(int));
+		list.Columns.Add("NM", typeof(string));
+		for (int i = 0; i < names.Length; i++)
+			list.Rows.Add(i + 1, names[i]);
+		ModDM_PRINT_Main.gdtbSname = list;
+		Dialog form = new Dialog();
+		form.gintInType = start;
+		form.Show();
+		Application.DoEvents();
+		return form;
+	}
+
+	[Fact]
+	public void OpenShowsTheListWithTheGivenDmCurrent()
+	{
+		Dialog form = Open(3, "Spring", "Summer", "Autumn", "Winter");
+		Assert.Equal("Ver " + form.ProductVersion, form.Find<Label>("lblVer").Text);
+		DataGridView grid = form.Find<DataGridView>("dgvBody");
+		Assert.Equal(4, grid.RowCount);
+		Assert.Equal("Autumn", grid.Rows[2].Cells["名称"].Value);
+		Assert.Equal(2, Assert.Single(grid.SelectedRows.Cast<DataGridViewRow>()).Index);
+		form.Press(Keys.F12);
+		Assert.True(form.IsDisposed);
+		Assert.True(form.gblnOutFlag);
+		Assert.Equal(3, form.gintOutType);
+
+		// A DM that is not in the list leaves the first row current.
+		form = Open(9, "Spring", "Summer");
+		form.Press(Keys.F12);
+		Assert.Equal(1, form.gintOutType);
+	}
+
+	[Fact]
+	public void ChooseReturnsTheCurrentRowsDm()
+	{
+		Dialog form = Open(1, "Spring", "Summer", "Autumn");
+		DataGridView grid = form.Find<DataGridView>("dgvBody");
+		grid.CurrentCell = grid.Rows[1].Cells[0];
+		form.Find<Button>("cmdSELECT").PerformClick();
+		Assert.True(form.IsDisposed);
+		Assert.True(form.gblnOutFlag);
+		Assert.Equal(2, form.gintOutType);
+
+		form = Open(1, "Spring", "Summer", "Autumn");
+		grid = form.Find<DataGridView>("dgvBody");
+		grid.CurrentCell = grid.Rows[2].Cells[1];
+		typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
+			.Invoke(grid, new object[] { new DataGridViewCellEventArgs(1, 2) });
+		Assert.True(form.IsDisposed);
+		Assert.True(form.gblnOutFlag);
+		Assert.Equal(3, form.gintOutType);
+	}
+
+	[Fact]
+	public void BackReturnsNothing()
+	{
+		Dialog form = Open(2, "Spring", "Summer");
+		form.Press(Keys.F1);
+		Assert.True(form.IsDisposed);
+		Assert.False(form.gblnOutFlag);
+		Assert.Equal(0, form.gintOutType);
+
+		form = Open(2, "Spring", "Summer");
+		form.gblnOutFlag = true;
+		form.gintOutType = 2;
+		form.Find<Button>("cmdExit").PerformClick();
+		Assert.True(form.IsDisposed);
+		Assert.False(form.gblnOutFlag);
+		Assert.Equal(0, form.gintOutType);
+	}
+
+	[Fact]
+	public void KeysOfHiddenButtonsDoNothing()
+	{
+		Dialog form = Open(2, "Spring", "Summer");
+		form.Find<Button>("cmdSELECT").Visible = false;
+		form.Find<Button>("cmdExit").Visible = false;
+		form.Press(Keys.F12);
+		form.Press(Keys.F1);
+		Assert.False(form.IsDisposed);
+		Assert.False(form.gblnOutFlag);
+		form.Close();
+	}
+}
