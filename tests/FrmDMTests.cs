@@ -29,6 +29,13 @@ public class FrmDMTests
 		return form;
 	}
 
+	static void AssertClosed(Dialog form, bool chosen, int dm)
+	{
+		Assert.True(form.IsDisposed);
+		Assert.Equal(chosen, form.gblnOutFlag);
+		Assert.Equal(dm, form.gintOutType);
+	}
+
 	[Fact]
 	public void OpenShowsTheListWithTheGivenDmCurrent()
 	{
@@ -39,9 +46,7 @@ public class FrmDMTests
 		Assert.Equal("Autumn", grid.Rows[2].Cells["名称"].Value);
 		Assert.Equal(2, Assert.Single(grid.SelectedRows.Cast<DataGridViewRow>()).Index);
 		form.Press(Keys.F12);
-		Assert.True(form.IsDisposed);
-		Assert.True(form.gblnOutFlag);
-		Assert.Equal(3, form.gintOutType);
+		AssertClosed(form, true, 3);
 
 		// A DM that is not in the list leaves the first row current.
 		form = Open(9, "Spring", "Summer");
@@ -56,18 +61,14 @@ public class FrmDMTests
 		DataGridView grid = form.Find<DataGridView>("dgvBody");
 		grid.CurrentCell = grid.Rows[1].Cells[0];
 		form.Find<Button>("cmdSELECT").PerformClick();
-		Assert.True(form.IsDisposed);
-		Assert.True(form.gblnOutFlag);
-		Assert.Equal(2, form.gintOutType);
+		AssertClosed(form, true, 2);
 
 		form = Open(1, "Spring", "Summer", "Autumn");
 		grid = form.Find<DataGridView>("dgvBody");
 		grid.CurrentCell = grid.Rows[2].Cells[1];
 		typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
 			.Invoke(grid, new object[] { new DataGridViewCellEventArgs(1, 2) });
-		Assert.True(form.IsDisposed);
-		Assert.True(form.gblnOutFlag);
-		Assert.Equal(3, form.gintOutType);
+		AssertClosed(form, true, 3);
 	}
 
 	[Fact]
@@ -75,17 +76,13 @@ public class FrmDMTests
 	{
 		Dialog form = Open(2, "Spring", "Summer");
 		form.Press(Keys.F1);
-		Assert.True(form.IsDisposed);
-		Assert.False(form.gblnOutFlag);
-		Assert.Equal(0, form.gintOutType);
+		AssertClosed(form, false, 0);
 
 		form = Open(2, "Spring", "Summer");
 		form.gblnOutFlag = true;
 		form.gintOutType = 2;
 		form.Find<Button>("cmdExit").PerformClick();
-		Assert.True(form.IsDisposed);
-		Assert.False(form.gblnOutFlag);
-		Assert.Equal(0, form.gintOutType);
+		AssertClosed(form, false, 0);
 	}
 
 	[Fact]
