@@ -90,10 +90,11 @@ namespace clsDM_print
 		
 		/// <summary>
 		/// Reads CurrentRow, so selection must not be cleared before this; an empty list leaves it
-		/// null.
+		/// null, and then nothing is chosen.
 		/// </summary>
 		private void SubOutData_Set()
 		{
+			if (dgvBody.CurrentRow == null) return;
 			gblnOutFlag = true;
 			gintOutType = Conversions.ToInteger(dgvBody.CurrentRow.Cells["DM番号"].Value);
 		}

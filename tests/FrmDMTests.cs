@@ -69,6 +69,11 @@ public class FrmDMTests
 		typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
 			.Invoke(grid, new object[] { new DataGridViewCellEventArgs(1, 2) });
 		AssertClosed(form, true, 3);
+
+		// With an empty list there is nothing to choose: the dialog closes with nothing chosen.
+		form = Open(1);
+		form.Find<Button>("cmdSELECT").PerformClick();
+		AssertClosed(form, false, 0);
 	}
 
 	[Fact]
