@@ -100,11 +100,11 @@ namespace clsDM_print
 		}
 
 		/// <summary>
-		/// Fires on any cell, including the column header, where CurrentRow stays on the last
-		/// selected row.
+		/// Fires on any cell, including the column header (row -1), which chooses nothing.
 		/// </summary>
 		private void dgvbody_CellDoubleClick(Object eventSender, DataGridViewCellEventArgs eventArgs)
 		{
+			if (eventArgs.RowIndex < 0) return;
 			SubOutData_Set();
 			Close();
 		}

@@ -70,6 +70,15 @@ public class FrmDMTests
 			.Invoke(grid, new object[] { new DataGridViewCellEventArgs(1, 2) });
 		AssertClosed(form, true, 3);
 
+		// A double-click on a column header (row -1, to sort) chooses nothing and leaves the dialog
+		// open. Mono's grid raises none for a header, so the form's handler is called as .NET's grid does.
+		form = Open(1, "Spring", "Summer", "Autumn");
+		typeof(FrmDM).GetMethod("dgvbody_CellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
+			.Invoke(form, new object[] { form.Find<DataGridView>("dgvBody"), new DataGridViewCellEventArgs(1, -1) });
+		Assert.False(form.IsDisposed);
+		Assert.False(form.gblnOutFlag);
+		form.Close();
+
 		// With an empty list there is nothing to choose: the dialog closes with nothing chosen.
 		form = Open(1);
 		form.Find<Button>("cmdSELECT").PerformClick();
