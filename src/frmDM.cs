@@ -52,9 +52,8 @@ namespace clsDM_print
 		
 		private void FrmDM_KeyDown(Object eventSender, KeyEventArgs eventArgs)
 		{
-			int KeyCode = (int) eventArgs.KeyCode;
-			switch (KeyCode) {
-				case (int) System.Windows.Forms.Keys.F1:
+			switch (eventArgs.KeyCode) {
+				case Keys.F1:
 
 					// Key shortcuts honour button visibility, so hiding a button also disables its
 					// key.
@@ -64,7 +63,7 @@ namespace clsDM_print
 						Close();
 					}
 					break;
-				case (int) System.Windows.Forms.Keys.F12:
+				case Keys.F12:
 
 					if (cmdSELECT.Visible) {
 						SubOutData_Set();
