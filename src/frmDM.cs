@@ -33,19 +33,17 @@ namespace clsDM_print
 		
 		private void FrmDM_Shown(Object eventSender, EventArgs eventArgs)
 		{
-			int iii = 0;
-			
 			//DMデータ表示
 			dgvBody.DataSource = ModDM_PRINT_Main.gdtbSname;
 			
 			//引数でDM番号をもらい、DataGridの初期値を決定する
-			for (iii = 0; iii <= dgvBody.RowCount - 1; iii++) {
+			for (int i = 0; i <= dgvBody.RowCount - 1; i++) {
 				// Runs after the grid is bound in Shown, so rows exist; every row whose number
 				// equals gintInType is selected, and its DM番号 cell becomes the CurrentCell, so
 				// CurrentRow is there for SubOutData_Set.
-				if (Conversions.ToInteger(dgvBody.Rows[iii].Cells["DM番号"].Value) == gintInType) {
-					dgvBody.Rows[iii].Selected = true;
-					dgvBody.CurrentCell = dgvBody.Rows[iii].Cells["DM番号"];
+				if (Conversions.ToInteger(dgvBody.Rows[i].Cells["DM番号"].Value) == gintInType) {
+					dgvBody.Rows[i].Selected = true;
+					dgvBody.CurrentCell = dgvBody.Rows[i].Cells["DM番号"];
 				}
 			}
 		}
