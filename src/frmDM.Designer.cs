@@ -355,13 +355,13 @@ namespace clsDM_print
             {
                 if (_dgvBody != null)
                 {
-                    _dgvBody.CellDoubleClick -= dgvbody_CellDoubleClick;
+                    _dgvBody.CellDoubleClick -= dgvBody_CellDoubleClick;
                 }
 
                 _dgvBody = value;
                 if (_dgvBody != null)
                 {
-                    _dgvBody.CellDoubleClick += dgvbody_CellDoubleClick;
+                    _dgvBody.CellDoubleClick += dgvBody_CellDoubleClick;
                 }
             }
         }

@@ -99,7 +99,7 @@ namespace clsDM_print
 		/// <summary>
 		/// Fires on any cell, including the column header (row -1), which chooses nothing.
 		/// </summary>
-		private void dgvbody_CellDoubleClick(Object eventSender, DataGridViewCellEventArgs eventArgs)
+		private void dgvBody_CellDoubleClick(Object eventSender, DataGridViewCellEventArgs eventArgs)
 		{
 			if (eventArgs.RowIndex < 0) return;
 			SubOutData_Set();

@@ -73,7 +73,7 @@ public class FrmDMTests
 		// A double-click on a column header (row -1, to sort) chooses nothing and leaves the dialog
 		// open. Mono's grid raises none for a header, so the form's handler is called as .NET's grid does.
 		form = Open(1, "Spring", "Summer", "Autumn");
-		typeof(FrmDM).GetMethod("dgvbody_CellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
+		typeof(FrmDM).GetMethod("dgvBody_CellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
 			.Invoke(form, new object[] { form.Find<DataGridView>("dgvBody"), new DataGridViewCellEventArgs(1, -1) });
 		Assert.False(form.IsDisposed);
 		Assert.False(form.gblnOutFlag);
